@@ -41,9 +41,6 @@ namespace Syncfusion.WinForms.DataGrid
         public double Width { get; set; }
     }
 
-    /// <summary>
-    /// One data object of the grid's source.
-    /// </summary>
     public class RecordEntry
     {
         public RecordEntry(object data)
@@ -54,9 +51,6 @@ namespace Syncfusion.WinForms.DataGrid
         public object Data { get; }
     }
 
-    /// <summary>
-    /// The grid's records; the table shows each change to Records at once.
-    /// </summary>
     public class GridRecordsView
     {
         public ObservableCollection<RecordEntry> Records { get; } = new ObservableCollection<RecordEntry>();
@@ -68,7 +62,7 @@ namespace Syncfusion.WinForms.DataGrid
     }
 
     /// <summary>
-    /// The current row's number: row 0 is the header row, record i stands at row i + 1, and -1 means no current row.
+    /// Row 0 is the header row and record i stands at row i + 1; RowIndex is -1 when there is no current row.
     /// </summary>
     public class GridCurrentCell
     {
@@ -84,8 +78,6 @@ namespace Syncfusion.WinForms.DataGrid
 
     public class SfDataGrid : Control, ISupportInitialize
     {
-        private object dataSource;
-
         public SfDataGrid()
         {
             this.TableControl = new DataGridView
@@ -114,15 +106,12 @@ namespace Syncfusion.WinForms.DataGrid
         public GridRecordsView View { get; private set; }
 
         /// <summary>
-        /// Builds View from the source's items, a record each.
+        /// Builds View from the source's items, a record each; the table shows each change to View.Records at once.
         /// </summary>
         public object DataSource
         {
-            get => this.dataSource;
             set
             {
-                this.dataSource = value;
-                this.TableControl.Rows.Clear();
                 this.View = new GridRecordsView();
                 this.View.Records.CollectionChanged += this.Records_CollectionChanged;
                 foreach (var data in (IEnumerable)value)
@@ -132,21 +121,13 @@ namespace Syncfusion.WinForms.DataGrid
             }
         }
 
-        /// <summary>
-        /// The selected row's record; setting a record selects its row and makes it current, null leaves none.
-        /// </summary>
         public object SelectedItem
         {
             get => this.TableControl.SelectedRows.Count == 0 ? null : this.View.Records[this.TableControl.SelectedRows[0].Index];
             set
             {
                 var index = this.View.Records.IndexOf(value as RecordEntry);
-                this.TableControl.ClearSelection();
                 this.TableControl.CurrentCell = index < 0 ? null : this.TableControl.Rows[index].Cells[0];
-                if (index >= 0)
-                {
-                    this.TableControl.Rows[index].Selected = true;
-                }
             }
         }
 
@@ -158,7 +139,6 @@ namespace Syncfusion.WinForms.DataGrid
         {
             this.TableControl.AllowUserToResizeColumns = this.AllowResizingColumns;
             this.TableControl.SelectionMode = this.NavigationMode == NavigationMode.Row ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
-            this.TableControl.Columns.Clear();
             foreach (var column in this.Columns)
             {
                 this.TableControl.Columns.Add(new DataGridViewTextBoxColumn
@@ -169,7 +149,7 @@ namespace Syncfusion.WinForms.DataGrid
                     Resizable = column.AllowResizing ? DataGridViewTriState.True : DataGridViewTriState.False
                 });
             }
-            if (this.Columns.Count > 0 && this.AutoSizeColumnsMode == AutoSizeColumnsMode.LastColumnFill)
+            if (this.AutoSizeColumnsMode == AutoSizeColumnsMode.LastColumnFill)
             {
                 this.TableControl.Columns[this.Columns.Count - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
@@ -192,9 +172,6 @@ namespace Syncfusion.WinForms.DataGrid
 
     public static class DataGridIndexResolver
     {
-        /// <summary>
-        /// The record index of a record row, and -1 for any other row number.
-        /// </summary>
         public static int ResolveToRecordIndex(DataGridView tableControl, int rowIndex)
         {
             return rowIndex >= 1 && rowIndex <= tableControl.Rows.Count ? rowIndex - 1 : -1;
@@ -206,9 +183,6 @@ namespace Syncfusion.WinForms.DataGrid.Interactivity
 {
     public static class SelectionHelper
     {
-        /// <summary>
-        /// The record at that row number, and null where that row holds no record.
-        /// </summary>
         public static RecordEntry GetRecordAtRowIndex(SfDataGrid dataGrid, int rowIndex)
         {
             var index = DataGridIndexResolver.ResolveToRecordIndex(dataGrid.TableControl, rowIndex);
