@@ -53,8 +53,8 @@ namespace Example
                 if (this.sfDataGrid1.View.Records.Count != 0)
                 {
                     // After RemoveAt, the records that followed shift up one place, so this index
-                    // now refers to the record after the removed one, if any.
-                    this.sfDataGrid1.SelectedItem = SelectionHelper.GetRecordAtRowIndex(this.sfDataGrid1, index);
+                    // now refers to the record after the removed one, if any, which stands at row index + 1.
+                    this.sfDataGrid1.SelectedItem = SelectionHelper.GetRecordAtRowIndex(this.sfDataGrid1, index + 1);
                 }
             }
         }

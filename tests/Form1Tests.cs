@@ -57,5 +57,45 @@ namespace Example.Tests
             Assert.Same(this.grid.View.Records[1], this.grid.SelectedItem);
             Assert.Equal(2, this.grid.CurrentCell.RowIndex);
         }
+
+        [Fact]
+        public void DeleteItemRemovesTheCurrentRowAndSelectsTheNextOne()
+        {
+            this.Click("btnAddItem");
+            this.Click("btnAddItem");
+            this.Click("btnAddItem");
+            var first = this.grid.View.Records[0];
+            var third = this.grid.View.Records[2];
+            this.grid.SelectedItem = this.grid.View.Records[1];
+
+            this.Click("btnDeleteItem");
+
+            Assert.Equal(new[] { first, third }, this.grid.View.Records);
+            Assert.Same(third, this.grid.SelectedItem);
+            Assert.Equal(2, this.grid.CurrentCell.RowIndex);
+        }
+
+        [Fact]
+        public void DeleteItemOnTheLastRowSelectsNoneAndWithNoCurrentRowRemovesNothing()
+        {
+            this.Click("btnAddItem");
+            this.Click("btnAddItem");
+
+            this.Click("btnDeleteItem");
+
+            Assert.Single(this.grid.View.Records);
+            Assert.Null(this.grid.SelectedItem);
+            Assert.Equal(-1, this.grid.CurrentCell.RowIndex);
+
+            this.Click("btnDeleteItem");
+
+            Assert.Single(this.grid.View.Records);
+
+            this.grid.SelectedItem = this.grid.View.Records[0];
+            this.Click("btnDeleteItem");
+
+            Assert.Empty(this.grid.View.Records);
+            Assert.Equal(0, this.grid.TableControl.Rows.Count);
+        }
     }
 }
