@@ -138,7 +138,10 @@ namespace Syncfusion.WinForms.DataGrid
         public void EndInit()
         {
             this.TableControl.AllowUserToResizeColumns = this.AllowResizingColumns;
-            this.TableControl.SelectionMode = this.NavigationMode == NavigationMode.Row ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+            if (this.NavigationMode == NavigationMode.Row)
+            {
+                this.TableControl.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            }
             foreach (var column in this.Columns)
             {
                 this.TableControl.Columns.Add(new DataGridViewTextBoxColumn
