@@ -18,9 +18,8 @@ namespace Example
 
         private void Binding()
         {
-            var collectionItems = new List<Item>();
             // The grid starts empty.
-            this.sfDataGrid1.DataSource = collectionItems;
+            this.sfDataGrid1.DataSource = new List<Item>();
         }
 
         /// <summary>
